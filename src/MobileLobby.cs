@@ -252,123 +252,122 @@ public class MobileLobby : RENNOTIA.Foundation.Slot.PhantomGame
 	}
 	
 	private static string[] GetIconStrings() {
-		// The local name is reused from the scene table, but this array holds thumbnail image
-		// names, not scene names. The same 452 size keeps both tables index-aligned, so an ID that
-		// is valid in one is valid in the other.
-		string[] sceneNames = new string[452];
+		// This array holds thumbnail image names. The same 452 size as the scene table keeps both
+		// tables index-aligned, so an ID that is valid in one is valid in the other.
+		string[] iconNames = new string[452];
 		int counter;
-		for(counter = 0; counter < sceneNames.Length; counter++) {
+		for(counter = 0; counter < iconNames.Length; counter++) {
 			// Unassigned IDs read as string.Empty here as well, which is the value a caller sees
 			// when a game has no lobby art.
-			sceneNames[counter] = string.Empty;
+			iconNames[counter] = string.Empty;
 		}
 		// The naming style is not uniform. Most entries use a "thumb_" prefix, some use "thumb-",
 		// and others end in a "587x481" suffix. Each value has to match its asset name exactly as
 		// written, so do not normalise these strings.
-		sceneNames[401]="thumb_brazilian_beauty";
+		iconNames[401]="thumb_brazilian_beauty";
 		// This entry has no "thumb" prefix and is the same text as scene entry 402.
-		sceneNames[402]="ZeusII";
-		sceneNames[82]="thumb_invaders_from_the_planet_moolah";
-		sceneNames[403]="thumb_jungle_wild";
-		sceneNames[404]="thumb_reel_rich_devil";
-		sceneNames[405]="thumb_fortunes_of_the_caribbean";
-		sceneNames[406]="thumb_buffalo_spirit";
-		sceneNames[407]="thumb_rome_and_egypt";
-		sceneNames[408]="thumb_super_jackpot_party";
-		sceneNames[410]="thumb_hearts_of_venice";
-		sceneNames[411]="thumb_enchanted_kingdom";
-		sceneNames[111]="thumb_reels_o_dublin";
-		sceneNames[412]="thumb_black_knight";
-		sceneNames[413]="thumb_kronos";
-		sceneNames[414]="thumb_sabertooth";
-		sceneNames[415]="thumb_plataea";
-		sceneNames[416]="thumb_crystal-forest";
-		sceneNames[417]="thumb_queen-of-the-wild";
-		sceneNames[418]="thumb_game-of-dragons-ii";
-		sceneNames[325]="thumb_sea-tales";
-		sceneNames[419]="thumb_king-of-africa";
-		sceneNames[112]="thumb_jackpot-comet";
-		sceneNames[297]="thumb_gorilla-chief";
-		sceneNames[318]="thumb_leprechauns-fortune";
-		sceneNames[420]="thumb_mystical-unicorn";
-		sceneNames[421]="thumb_exotic-treasures";
-		sceneNames[422]="thumb_napoleon-and-josephine";
-		sceneNames[40]="thumb_forbidden-dragons";
-		sceneNames[57]="thumb_alice-mad-tea-party";
-		sceneNames[3]="thumb_bier-haus";
-		sceneNames[56]="thumb_omg-kittens";
-		sceneNames[45]="thumb_lady-of-athens";
-		sceneNames[64]="thumb_raging-rhino";
-		sceneNames[51]="thumb-lil-red";
-		sceneNames[70]="thumb_hot-molten-money";
-		sceneNames[42]="thumb-jungle-wild2";
-		sceneNames[424]="thumb_laredo";
-		sceneNames[67]="thumb_fire-queen";
-		sceneNames[98]="thumb_queen-of-the-wild2";
-		sceneNames[241]="thumb_cool-jewels";
-		sceneNames[232]="thumb_lady-godiva";
-		sceneNames[425]="thumb_rainbow-riches";
-		sceneNames[365]="thumb_giants-gold";
-		sceneNames[269]="thumb_lady-of-egypt";
-		sceneNames[249]="thumb_cash-spin";
-		sceneNames[391]="thumb_epic-monopoly";
-		sceneNames[267]="thumb_lantern-festival";
-		sceneNames[252]="thumb_blazing-sevens-hsp";
-		sceneNames[426]="thumb_lady-robin-hood";
-		sceneNames[427]="thumb_big-red-lantern";
-		sceneNames[374]="thumb_margaritaville";
-		sceneNames[203]="thumb_kiss-hydra";
-		sceneNames[428]="thumb_omg-puppies";
-		sceneNames[429]="thumb_lucky-tree";
-		sceneNames[430]="thumb_monopoly-party-train";
-		sceneNames[431]="thumb_aftershock";
-		sceneNames[432]="thumb_cash-wizard";
-		sceneNames[77]="thumb_colossal-wonderland";
-		sceneNames[39]="thumb_goldfish";
-		sceneNames[447]="thumb_ooh-aah-dracula";
+		iconNames[402]="ZeusII";
+		iconNames[82]="thumb_invaders_from_the_planet_moolah";
+		iconNames[403]="thumb_jungle_wild";
+		iconNames[404]="thumb_reel_rich_devil";
+		iconNames[405]="thumb_fortunes_of_the_caribbean";
+		iconNames[406]="thumb_buffalo_spirit";
+		iconNames[407]="thumb_rome_and_egypt";
+		iconNames[408]="thumb_super_jackpot_party";
+		iconNames[410]="thumb_hearts_of_venice";
+		iconNames[411]="thumb_enchanted_kingdom";
+		iconNames[111]="thumb_reels_o_dublin";
+		iconNames[412]="thumb_black_knight";
+		iconNames[413]="thumb_kronos";
+		iconNames[414]="thumb_sabertooth";
+		iconNames[415]="thumb_plataea";
+		iconNames[416]="thumb_crystal-forest";
+		iconNames[417]="thumb_queen-of-the-wild";
+		iconNames[418]="thumb_game-of-dragons-ii";
+		iconNames[325]="thumb_sea-tales";
+		iconNames[419]="thumb_king-of-africa";
+		iconNames[112]="thumb_jackpot-comet";
+		iconNames[297]="thumb_gorilla-chief";
+		iconNames[318]="thumb_leprechauns-fortune";
+		iconNames[420]="thumb_mystical-unicorn";
+		iconNames[421]="thumb_exotic-treasures";
+		iconNames[422]="thumb_napoleon-and-josephine";
+		iconNames[40]="thumb_forbidden-dragons";
+		iconNames[57]="thumb_alice-mad-tea-party";
+		iconNames[3]="thumb_bier-haus";
+		iconNames[56]="thumb_omg-kittens";
+		iconNames[45]="thumb_lady-of-athens";
+		iconNames[64]="thumb_raging-rhino";
+		iconNames[51]="thumb-lil-red";
+		iconNames[70]="thumb_hot-molten-money";
+		iconNames[42]="thumb-jungle-wild2";
+		iconNames[424]="thumb_laredo";
+		iconNames[67]="thumb_fire-queen";
+		iconNames[98]="thumb_queen-of-the-wild2";
+		iconNames[241]="thumb_cool-jewels";
+		iconNames[232]="thumb_lady-godiva";
+		iconNames[425]="thumb_rainbow-riches";
+		iconNames[365]="thumb_giants-gold";
+		iconNames[269]="thumb_lady-of-egypt";
+		iconNames[249]="thumb_cash-spin";
+		iconNames[391]="thumb_epic-monopoly";
+		iconNames[267]="thumb_lantern-festival";
+		iconNames[252]="thumb_blazing-sevens-hsp";
+		iconNames[426]="thumb_lady-robin-hood";
+		iconNames[427]="thumb_big-red-lantern";
+		iconNames[374]="thumb_margaritaville";
+		iconNames[203]="thumb_kiss-hydra";
+		iconNames[428]="thumb_omg-puppies";
+		iconNames[429]="thumb_lucky-tree";
+		iconNames[430]="thumb_monopoly-party-train";
+		iconNames[431]="thumb_aftershock";
+		iconNames[432]="thumb_cash-wizard";
+		iconNames[77]="thumb_colossal-wonderland";
+		iconNames[39]="thumb_goldfish";
+		iconNames[447]="thumb_ooh-aah-dracula";
 		// From here, several entries carry a "587x481" suffix instead of a "thumb" prefix. They
 		// are looked up by the exact text, so they must not be renamed to follow the prefix
 		// pattern.
-		sceneNames[60]="gems-587x481";
-		sceneNames[99]="neptunes-quest-587x481";
-		sceneNames[226]="88fortunes-587x481";
-		sceneNames[95]="super-monopoly-money-587x481";
-		sceneNames[84]="great-zeus-587x481";
-		sceneNames[81]="zeusIII-587x481";
-		sceneNames[87]="spartacus-587x481";
-		sceneNames[423]="nordic-spirit-587x481";
-		sceneNames[61]="thumb_knights-keep";
-		sceneNames[78]="jbp_587x481";
-		sceneNames[214]="ps_15q2_587x481";
-		sceneNames[230]="hs_15q2_587x481";
-		sceneNames[335]="empire_587x481";
-		sceneNames[234]="qhp_15q2_587x481";
-		sceneNames[114]="df_16q2_tile-587x481";
-		sceneNames[215]="wb_tiles-587x481";
-		sceneNames[433]="thumb_fu-dao-le";
-		sceneNames[434]="thumb_cirque-du-masquerade";
-		sceneNames[435]="thumb_dragon-wheel";
-		sceneNames[436]="thumb_black-white-double-jackpot";
-		sceneNames[437]="thumb_tropical-fish";
-		sceneNames[438]="thumb_peek-a-boo-pixie";
-		sceneNames[439]="thumb_quick-hit-wild-red-free-games-fever";
-		sceneNames[440]="thumb_quick-hit-bgfgf";
-		sceneNames[222]="thumb_dean-martins-pool-party";
-		sceneNames[115]="thumb_wild-shootout";
-		sceneNames[441]="thumb_montezuma";
-		sceneNames[442]="thumb_bier-haus-200";
-		sceneNames[443]="thumb_vegashits";
-		sceneNames[392]="thumb_catshatsbats";
-		sceneNames[445]="thumb_thunderhorn";
-		sceneNames[91]="thumb_lunaris";
-		sceneNames[446]="thumb_tree-of-eternal-fortune";
-		sceneNames[444]="thumb_super-rise-of-ra";
-		sceneNames[448]="thumb_playboy-dont-stop-the-party";
-		sceneNames[271]="thumb_exotic-butterfly";
-		sceneNames[449]="thumb_reel-em-in-2";
-		sceneNames[450]="thumb_quick-hit-bws";
-		sceneNames[255]="thumb_wild-huskies";
-		sceneNames[451]="thumb_three-alarm-fire";
-		return sceneNames;
+		iconNames[60]="gems-587x481";
+		iconNames[99]="neptunes-quest-587x481";
+		iconNames[226]="88fortunes-587x481";
+		iconNames[95]="super-monopoly-money-587x481";
+		iconNames[84]="great-zeus-587x481";
+		iconNames[81]="zeusIII-587x481";
+		iconNames[87]="spartacus-587x481";
+		iconNames[423]="nordic-spirit-587x481";
+		iconNames[61]="thumb_knights-keep";
+		iconNames[78]="jbp_587x481";
+		iconNames[214]="ps_15q2_587x481";
+		iconNames[230]="hs_15q2_587x481";
+		iconNames[335]="empire_587x481";
+		iconNames[234]="qhp_15q2_587x481";
+		iconNames[114]="df_16q2_tile-587x481";
+		iconNames[215]="wb_tiles-587x481";
+		iconNames[433]="thumb_fu-dao-le";
+		iconNames[434]="thumb_cirque-du-masquerade";
+		iconNames[435]="thumb_dragon-wheel";
+		iconNames[436]="thumb_black-white-double-jackpot";
+		iconNames[437]="thumb_tropical-fish";
+		iconNames[438]="thumb_peek-a-boo-pixie";
+		iconNames[439]="thumb_quick-hit-wild-red-free-games-fever";
+		iconNames[440]="thumb_quick-hit-bgfgf";
+		iconNames[222]="thumb_dean-martins-pool-party";
+		iconNames[115]="thumb_wild-shootout";
+		iconNames[441]="thumb_montezuma";
+		iconNames[442]="thumb_bier-haus-200";
+		iconNames[443]="thumb_vegashits";
+		iconNames[392]="thumb_catshatsbats";
+		iconNames[445]="thumb_thunderhorn";
+		iconNames[91]="thumb_lunaris";
+		iconNames[446]="thumb_tree-of-eternal-fortune";
+		iconNames[444]="thumb_super-rise-of-ra";
+		iconNames[448]="thumb_playboy-dont-stop-the-party";
+		iconNames[271]="thumb_exotic-butterfly";
+		iconNames[449]="thumb_reel-em-in-2";
+		iconNames[450]="thumb_quick-hit-bws";
+		iconNames[255]="thumb_wild-huskies";
+		iconNames[451]="thumb_three-alarm-fire";
+		return iconNames;
 	}
 }
